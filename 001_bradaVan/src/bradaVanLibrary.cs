@@ -1,7 +1,7 @@
 namespace bradaVan {
     using ETIEService;
     using bradaVan.Logic;
-    using XmlNorraRa;
+    using NorraRa;
     using System;
     using System.ServiceModel;
     using System.IO;
@@ -323,9 +323,14 @@ namespace bradaVan {
         }
 
         static void LogCall(MethodBase method, params object[] values) {
+            LogMethod(method, values, method.Name + " called: ");
         }
 
         static void LogMethod(MethodBase method, object[] values, string msg) {
+            ParameterInfo[] parms = method.GetParameters();
+            object[] namevalues = new object[parms.Length * 2];
+            msg = GetParameters(values, parms, msg, namevalues);
+            Logger.Log(Logger.Level.Info, string.Format(msg, namevalues));
         }
 
         /// <summary>
@@ -333,6 +338,7 @@ namespace bradaVan {
         /// result log.
         /// </summary>
         static T LogResult<T>(MethodBase method, T result) {
+            Logger.Log(Logger.Level.Info, string.Concat(method.Name, " returned: ", result));
             return result;
         }
 

@@ -1182,65 +1182,6 @@ namespace bradaVan.ETIEService {
             }
         }
     }
-    
-    [System.ServiceModel.MessageContractAttribute(WrapperName="IVUQuerySingleFormStatusResponse", WrapperNamespace="http://etie.hacienda.gobierno.pr/EtieServices/EtieServices", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class IVUQuerySingleFormStatusResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://etie.hacienda.gobierno.pr/EtieServices/EtieServices", Order=0)]
-        public bradaVan.ETIEService.Response IVUQuerySingleFormStatusResult;
-
-        public IVUQuerySingleFormStatusResponse() {
-        }
-        
-        public IVUQuerySingleFormStatusResponse(bradaVan.ETIEService.Response IVUQuerySingleFormStatusResult) {
-            this.IVUQuerySingleFormStatusResult = IVUQuerySingleFormStatusResult;
-        }
-    }
-    
-    [System.ServiceModel.MessageContractAttribute(WrapperName="IVUQuerySingleFormStatus", WrapperNamespace="http://etie.hacienda.gobierno.pr/EtieServices/EtieServices", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class IVUQuerySingleFormStatusRequest {
-        
-        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://etie.hacienda.gobierno.pr/EtieServices/EtieServices")]
-        public bradaVan.ETIEService.AuthHeader AuthHeader;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://etie.hacienda.gobierno.pr/EtieServices/EtieServices", Order=0)]
-        public string strTransReference;
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://etie.hacienda.gobierno.pr/EtieServices/EtieServices", Order=1)]
-        public string strDocumentReference;
-
-        public IVUQuerySingleFormStatusRequest() {
-        }
-        
-        public IVUQuerySingleFormStatusRequest(bradaVan.ETIEService.AuthHeader AuthHeader, string strTransReference, string strDocumentReference) {
-            this.AuthHeader = AuthHeader;
-            this.strTransReference = strTransReference;
-            this.strDocumentReference = strDocumentReference;
-        }
-    }
-    
-    [System.ServiceModel.MessageContractAttribute(WrapperName="IVUQueryAllFormsStatusResponse", WrapperNamespace="http://etie.hacienda.gobierno.pr/EtieServices/EtieServices", IsWrapped=true)]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
-    public class IVUQueryAllFormsStatusResponse {
-        
-        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://etie.hacienda.gobierno.pr/EtieServices/EtieServices", Order=0)]
-        public bradaVan.ETIEService.Response IVUQueryAllFormsStatusResult;
-
-        public IVUQueryAllFormsStatusResponse() {
-        }
-        
-        public IVUQueryAllFormsStatusResponse(bradaVan.ETIEService.Response IVUQueryAllFormsStatusResult) {
-            this.IVUQueryAllFormsStatusResult = IVUQueryAllFormsStatusResult;
-        }
-    }
 }
 
 #pragma warning restore 1591
