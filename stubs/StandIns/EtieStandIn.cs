@@ -5,7 +5,6 @@
 namespace StandIns {
     using System;
     using System.Collections.Generic;
-    using System.IO;
     using System.Linq;
     using System.Threading.Tasks;
     using System.Xml;
