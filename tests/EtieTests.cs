@@ -1,5 +1,7 @@
 using System;
+using System.Diagnostics.Metrics;
 using System.IO;
+using System.Threading;
 using bradaVan;
 using Xunit;
 using static StandInsFixture;
@@ -43,15 +45,22 @@ public class EtieTests {
         Assert.Matches("^[0-9]+$", Register(NewName(), NewSocialSecurity()));
     }
 
-    [Fact]
-    public void CitizenPINRegistration_returns_the_receipt_number() {
-        string socialSecurity = NewSocialSecurity();
-        string receipt = bradaVanLibrary.CitizenPINRegistration("Individual", socialSecurity, "", "4321",
+    string PINRegister(string socialSecurity) {
+        return bradaVanLibrary.CitizenPINRegistration("Individual", socialSecurity, "", "4321",
             "Ana", "Rivera", "Soto", socialSecurity,
             "1 Calle Luna", "", "PR", "San Juan", "00901", "", "1 Calle Luna", "", "San Juan", "PR", "00901", "",
             "787-555-0100", "", "ana@example.com", NewName(), "pass-1",
             VendorId, VendorPassword, Certificate, "Pet?", "Luna", url, null);
-        Assert.Matches("^[0-9]+$", receipt);
+    }
+
+    string Recover(string socialSecurity, string vendorPassword = VendorPassword, string formType = "ShortForm") {
+        return bradaVanLibrary.RecoverConfirmationNumber(url, VendorId, vendorPassword, Certificate, socialSecurity,
+            "Ana Rivera", 2026, 25, 0, 7, formType);
+    }
+
+    [Fact]
+    public void CitizenPINRegistration_returns_the_receipt_number() {
+        Assert.Matches("^[0-9]+$", PINRegister(NewSocialSecurity()));
     }
 
     [Fact]
@@ -90,19 +99,34 @@ public class EtieTests {
         Register(userName, socialSecurity);
         string filed = File(userName, FormFile("<Form><Year>2026</Year></Form>"));
 
-        string result = bradaVanLibrary.RecoverConfirmationNumber(url, VendorId, VendorPassword, Certificate, socialSecurity,
-            "Ana Rivera", 2026, 25, 0, 7, "ShortForm");
+        string result = Recover(socialSecurity);
 
         Assert.StartsWith(filed.Split('@')[0] + "@", result);
     }
 
     [Fact]
     public void RecoverConfirmationNumber_refusals() {
-        Assert.Equal("1", bradaVanLibrary.RecoverConfirmationNumber(url, VendorId, "wrong", Certificate, NewSocialSecurity(),
-            "Ana Rivera", 2026, 25, 0, 7, "ShortForm"));
-        Assert.Equal("4", bradaVanLibrary.RecoverConfirmationNumber(url, VendorId, VendorPassword, Certificate, NewSocialSecurity(),
-            "Ana Rivera", 2026, 25, 0, 7, "ShortForm"));
-        Assert.Equal("--", bradaVanLibrary.RecoverConfirmationNumber(url, VendorId, VendorPassword, Certificate, NewSocialSecurity(),
-            "Ana Rivera", 2026, 25, 0, 7, "NoSuchForm"));
+        Assert.Equal("1", Recover(NewSocialSecurity(), "wrong"));
+        Assert.Equal("4", Recover(NewSocialSecurity()));
+        Assert.Equal("--", Recover(NewSocialSecurity(), formType: "NoSuchForm"));
+    }
+
+    [Fact]
+    public void Each_entry_point_closes_its_connection_to_the_service() {
+        long open = 0;
+        using MeterListener listener = new MeterListener();
+        listener.InstrumentPublished = (instrument, l) => {
+            if (instrument.Name == "kestrel.active_connections") l.EnableMeasurementEvents(instrument);
+        };
+        listener.SetMeasurementEventCallback<long>((instrument, value, tags, state) => Interlocked.Add(ref open, value));
+        listener.Start();
+        string userName = NewName(), socialSecurity = NewSocialSecurity();
+
+        foreach (Func<string> call in new Func<string>[] {
+            () => Register(userName, socialSecurity), () => PINRegister(NewSocialSecurity()),
+            () => File(userName, FormFile("<Form/>")), () => File(NewName(), null), () => Recover(socialSecurity) }) {
+            call();
+            Assert.True(SpinWait.SpinUntil(() => Interlocked.Read(ref open) == 0, TimeSpan.FromSeconds(5)));
+        }
     }
 }

@@ -78,6 +78,9 @@ namespace bradaVan {
             catch (Exception exc) {
                 Logger.Log(exc);
             }
+            finally {
+                Close(clt);
+            }
             return LogResult(MethodInfo.GetCurrentMethod(), "--");
         }
         #endregion
@@ -129,6 +132,9 @@ namespace bradaVan {
             }
             catch (Exception exc) {
                 Logger.Log(exc);
+            }
+            finally {
+                Close(clt);
             }
             return LogResult(MethodInfo.GetCurrentMethod(), "--");
         }
@@ -201,6 +207,9 @@ namespace bradaVan {
             }
             catch (Exception exc) {
                 Logger.Log(exc);
+            }
+            finally {
+                Close(clt);
             }
             return LogResult(MethodInfo.GetCurrentMethod(), "--");
         }
@@ -275,6 +284,9 @@ namespace bradaVan {
             catch (Exception exc) {
                 Logger.Log(exc);
             }
+            finally {
+                Close(clt);
+            }
             return LogResult(MethodInfo.GetCurrentMethod(), "--");
         }
 
@@ -320,6 +332,18 @@ namespace bradaVan {
             }
             EtieServicesSoapClient clt = new EtieServicesSoapClient(b, ea);
             return clt;
+        }
+
+        /// <summary>
+        /// Closes the client once its call is over, and aborts it when it faulted and cannot close.
+        /// </summary>
+        static void Close(EtieServicesSoapClient clt) {
+            try {
+                clt.Close();
+            }
+            catch (Exception) {
+                clt.Abort();
+            }
         }
 
         static void LogCall(MethodBase method, params object[] values) {
