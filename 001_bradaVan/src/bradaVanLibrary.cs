@@ -30,7 +30,6 @@ namespace bradaVan {
             // becoming "--".
             EtieServicesSoapClient clt = GetClient(httpUrl);
             try {
-                EtieServicesSoapClient consumption = clt;
                 EtieSecurity login = new EtieSecurity();
                 login.FormVersion = formVersion;
                 login.SoftwareCertificate = softwareCertificate;
@@ -41,7 +40,7 @@ namespace bradaVan {
                 login.UserId = userId;
                 login.UserPassword = userPassword;
 
-                ServiceTicket st = consumption.Login(login);
+                ServiceTicket st = clt.Login(login);
                 // The login code is numeric and 0 means accepted. The rejection code is passed
                 // back as text so callers get one string result.
                 if (st.ResponseCode != 0) {
@@ -60,7 +59,7 @@ namespace bradaVan {
                 authentication.UserType = st.UserType;
                 // The whole file is sent as the form text. A missing file throws and ends as "--".
                 string xml = File.ReadAllText(fileName);
-                Response resp = consumption.Upload(authentication, xml);
+                Response resp = clt.Upload(authentication, xml);
                 // The upload code is a string, unlike the numeric ticket code, so it is compared
                 // with "0" as text.
                 if (resp.ResponseCode != "0") {
@@ -97,12 +96,11 @@ namespace bradaVan {
             LogCall(method, httpUrl, softwareVendorId, softwareVendorPassword, softwareCertificate, ssn, taxPayerName, taxyear, refund, balanceTaxDue, softwareId, formType);
             EtieServicesSoapClient clt = GetClient(httpUrl);
             try {
-                EtieServicesSoapClient consumption = clt;
                 EtieSecurity login = new EtieSecurity();
                 login.SoftwareVendorId = softwareVendorId;
                 login.SoftwareVendorPassword = softwareVendorPassword;
                 login.SoftwareCertificate = softwareCertificate;
-                ServiceTicket st = consumption.LoginSofwareProvider(login);
+                ServiceTicket st = clt.LoginSofwareProvider(login);
                 Logger.Log(Logger.Level.Info, "Provider logged in.");
                 if (st.ResponseCode != 0) {
                     Logger.Log(string.Concat(st.ResponseCode, " ", st.ResponseMessage));
@@ -118,7 +116,7 @@ namespace bradaVan {
                 authentication.UserType = st.UserType;
                 // The session fields from the provider ticket are copied into the header that
                 // authenticates this call.
-                Response resp = consumption.GetTaxFormConfirmationNumber(authentication, taxyear, ssn, refund, balanceTaxDue,
+                Response resp = clt.GetTaxFormConfirmationNumber(authentication, taxyear, ssn, refund, balanceTaxDue,
                     taxPayerName, softwareId, type);
                 if (resp.ResponseCode != "0") {
                     Logger.Log(string.Concat(resp.ResponseCode, " ", resp.ResponseMessage));
@@ -163,7 +161,6 @@ namespace bradaVan {
             httpUrl, fileName);
             EtieServicesSoapClient clt = GetClient(httpUrl);
             try {
-                EtieServicesSoapClient consumption = clt;
                 Users u = new Users();
                 u.Email = email;
                 u.Fax = fax;
@@ -197,7 +194,7 @@ namespace bradaVan {
                 u.SoftwareVendorPassword = softwareVendorPassword;
                 u.TaxDetermined = Convert.ToDecimal(taxDetermined);
                 u.UserName = userName;
-                Response resp = consumption.CitizenRegistration(u);
+                Response resp = clt.CitizenRegistration(u);
                 // Success is judged by the presence of a receipt, not by the response code.
                 if (string.IsNullOrEmpty(resp.ReceiptNumber)) {
                     Logger.Log(string.Concat(resp.ResponseCode, " ", resp.ResponseMessage));
@@ -241,7 +238,6 @@ namespace bradaVan {
             httpUrl, fileName);
             EtieServicesSoapClient clt = GetClient(httpUrl);
             try {
-                EtieServicesSoapClient consumption = clt;
                 UserPinInformation p = new UserPinInformation();
                 p.Email = email;
                 p.Fax = fax;
@@ -273,7 +269,7 @@ namespace bradaVan {
                 p.TaxPayerSSNo = taxPayerSSNo;
                 p.UserName = userName;
                 p.UserType = userType;
-                Response resp = consumption.CitizenPINRegistration(p);
+                Response resp = clt.CitizenPINRegistration(p);
                 // As with CitizenRegistration, a missing receipt is what marks failure.
                 if (string.IsNullOrEmpty(resp.ReceiptNumber)) {
                     Logger.Log(string.Concat(resp.ResponseCode, " ", resp.ResponseMessage));
@@ -330,8 +326,7 @@ namespace bradaVan {
                 b = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                 b.SendTimeout = TimeSpan.FromSeconds(90);
             }
-            EtieServicesSoapClient clt = new EtieServicesSoapClient(b, ea);
-            return clt;
+            return new EtieServicesSoapClient(b, ea);
         }
 
         /// <summary>

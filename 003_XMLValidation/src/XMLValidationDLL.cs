@@ -8,12 +8,8 @@ namespace XMLValidation
     {
         public static string XMLXSDValidate(string XSDFile, string XMLFile)
         {
-            string result = "";
-
             XMLValidator validator = new XMLValidator(XSDFile, XMLFile);
-            result = validator.Messages;
-
-            return result;
+            return validator.Messages;
         }
     }
 
